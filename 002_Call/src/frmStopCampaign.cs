@@ -1,0 +1,47 @@
+namespace Call
+{
+    public class frmStopCampaign : frmOperation
+    {
+        private System.Windows.Forms.Label lblCampaignId;
+        private System.Windows.Forms.TextBox txtCampaignId;
+
+        public frmStopCampaign(string userName, string password) : base(userName, password)
+        {
+            InitializeComponent();
+        }
+
+        protected override object Call(VoiceService service)
+        {
+            return service.StopCampaign(userName, password, ParseId(txtCampaignId.Text));
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblCampaignId = new System.Windows.Forms.Label();
+            this.txtCampaignId = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            // 
+            // lblCampaignId
+            // 
+            this.lblCampaignId.AutoSize = true;
+            this.lblCampaignId.Location = new System.Drawing.Point(12, 15);
+            this.lblCampaignId.Name = "lblCampaignId";
+            this.lblCampaignId.Text = "کد لیست ارسال";
+            // 
+            // txtCampaignId
+            // 
+            this.txtCampaignId.Location = new System.Drawing.Point(150, 12);
+            this.txtCampaignId.Name = "txtCampaignId";
+            this.txtCampaignId.Size = new System.Drawing.Size(238, 20);
+            // 
+            // frmStopCampaign
+            // 
+            this.Controls.Add(this.lblCampaignId);
+            this.Controls.Add(this.txtCampaignId);
+            this.Name = "frmStopCampaign";
+            this.Text = "StopCampaign | توقف لیست ارسال";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
