@@ -32,39 +32,39 @@ namespace Call
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Location = new System.Drawing.Point(12, 15);
+            this.lblTitle.Location = new System.Drawing.Point(256, 15);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "عنوان";
             // 
             // txtTitle
             // 
-            this.txtTitle.Location = new System.Drawing.Point(150, 12);
+            this.txtTitle.Location = new System.Drawing.Point(12, 12);
             this.txtTitle.Name = "txtTitle";
             this.txtTitle.Size = new System.Drawing.Size(238, 20);
             // 
             // lblMessageId
             // 
             this.lblMessageId.AutoSize = true;
-            this.lblMessageId.Location = new System.Drawing.Point(12, 41);
+            this.lblMessageId.Location = new System.Drawing.Point(256, 41);
             this.lblMessageId.Name = "lblMessageId";
             this.lblMessageId.Text = "کد پیام";
             // 
             // txtMessageId
             // 
-            this.txtMessageId.Location = new System.Drawing.Point(150, 38);
+            this.txtMessageId.Location = new System.Drawing.Point(12, 38);
             this.txtMessageId.Name = "txtMessageId";
             this.txtMessageId.Size = new System.Drawing.Size(238, 20);
             // 
             // lblNumbers
             // 
             this.lblNumbers.AutoSize = true;
-            this.lblNumbers.Location = new System.Drawing.Point(12, 67);
+            this.lblNumbers.Location = new System.Drawing.Point(256, 67);
             this.lblNumbers.Name = "lblNumbers";
             this.lblNumbers.Text = "شماره ها (هر خط یک شماره)";
             // 
             // txtNumbers
             // 
-            this.txtNumbers.Location = new System.Drawing.Point(150, 64);
+            this.txtNumbers.Location = new System.Drawing.Point(12, 64);
             this.txtNumbers.Multiline = true;
             this.txtNumbers.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtNumbers.Name = "txtNumbers";

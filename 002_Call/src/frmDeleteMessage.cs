@@ -24,13 +24,13 @@ namespace Call
             // lblMessageId
             // 
             this.lblMessageId.AutoSize = true;
-            this.lblMessageId.Location = new System.Drawing.Point(12, 15);
+            this.lblMessageId.Location = new System.Drawing.Point(256, 15);
             this.lblMessageId.Name = "lblMessageId";
             this.lblMessageId.Text = "کد پیام";
             // 
             // txtMessageId
             // 
-            this.txtMessageId.Location = new System.Drawing.Point(150, 12);
+            this.txtMessageId.Location = new System.Drawing.Point(12, 12);
             this.txtMessageId.Name = "txtMessageId";
             this.txtMessageId.Size = new System.Drawing.Size(238, 20);
             // 

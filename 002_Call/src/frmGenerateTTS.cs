@@ -28,26 +28,26 @@ namespace Call
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Location = new System.Drawing.Point(12, 15);
+            this.lblTitle.Location = new System.Drawing.Point(256, 15);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "عنوان";
             // 
             // txtTitle
             // 
-            this.txtTitle.Location = new System.Drawing.Point(150, 12);
+            this.txtTitle.Location = new System.Drawing.Point(12, 12);
             this.txtTitle.Name = "txtTitle";
             this.txtTitle.Size = new System.Drawing.Size(238, 20);
             // 
             // lblText
             // 
             this.lblText.AutoSize = true;
-            this.lblText.Location = new System.Drawing.Point(12, 41);
+            this.lblText.Location = new System.Drawing.Point(256, 41);
             this.lblText.Name = "lblText";
             this.lblText.Text = "متن";
             // 
             // txtText
             // 
-            this.txtText.Location = new System.Drawing.Point(150, 38);
+            this.txtText.Location = new System.Drawing.Point(12, 38);
             this.txtText.Name = "txtText";
             this.txtText.Size = new System.Drawing.Size(238, 20);
             // 

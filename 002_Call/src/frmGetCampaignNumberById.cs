@@ -24,13 +24,13 @@ namespace Call
             // lblCampaignNumberId
             // 
             this.lblCampaignNumberId.AutoSize = true;
-            this.lblCampaignNumberId.Location = new System.Drawing.Point(12, 15);
+            this.lblCampaignNumberId.Location = new System.Drawing.Point(256, 15);
             this.lblCampaignNumberId.Name = "lblCampaignNumberId";
             this.lblCampaignNumberId.Text = "کد شماره";
             // 
             // txtCampaignNumberId
             // 
-            this.txtCampaignNumberId.Location = new System.Drawing.Point(150, 12);
+            this.txtCampaignNumberId.Location = new System.Drawing.Point(12, 12);
             this.txtCampaignNumberId.Name = "txtCampaignNumberId";
             this.txtCampaignNumberId.Size = new System.Drawing.Size(238, 20);
             // 

@@ -24,13 +24,13 @@ namespace Call
             // lblCampaignId
             // 
             this.lblCampaignId.AutoSize = true;
-            this.lblCampaignId.Location = new System.Drawing.Point(12, 15);
+            this.lblCampaignId.Location = new System.Drawing.Point(256, 15);
             this.lblCampaignId.Name = "lblCampaignId";
             this.lblCampaignId.Text = "کد لیست ارسال";
             // 
             // txtCampaignId
             // 
-            this.txtCampaignId.Location = new System.Drawing.Point(150, 12);
+            this.txtCampaignId.Location = new System.Drawing.Point(12, 12);
             this.txtCampaignId.Name = "txtCampaignId";
             this.txtCampaignId.Size = new System.Drawing.Size(238, 20);
             // 

@@ -24,13 +24,13 @@ namespace Call
             // lblIds
             // 
             this.lblIds.AutoSize = true;
-            this.lblIds.Location = new System.Drawing.Point(12, 15);
+            this.lblIds.Location = new System.Drawing.Point(256, 15);
             this.lblIds.Name = "lblIds";
             this.lblIds.Text = "کدها (با کاما جدا شوند)";
             // 
             // txtIds
             // 
-            this.txtIds.Location = new System.Drawing.Point(150, 12);
+            this.txtIds.Location = new System.Drawing.Point(12, 12);
             this.txtIds.Name = "txtIds";
             this.txtIds.Size = new System.Drawing.Size(238, 20);
             // 

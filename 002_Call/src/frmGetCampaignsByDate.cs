@@ -28,26 +28,26 @@ namespace Call
             // lblFrom
             // 
             this.lblFrom.AutoSize = true;
-            this.lblFrom.Location = new System.Drawing.Point(12, 15);
+            this.lblFrom.Location = new System.Drawing.Point(256, 15);
             this.lblFrom.Name = "lblFrom";
             this.lblFrom.Text = "از تاریخ (yyyy-MM-dd)";
             // 
             // txtFrom
             // 
-            this.txtFrom.Location = new System.Drawing.Point(150, 12);
+            this.txtFrom.Location = new System.Drawing.Point(12, 12);
             this.txtFrom.Name = "txtFrom";
             this.txtFrom.Size = new System.Drawing.Size(238, 20);
             // 
             // lblTo
             // 
             this.lblTo.AutoSize = true;
-            this.lblTo.Location = new System.Drawing.Point(12, 41);
+            this.lblTo.Location = new System.Drawing.Point(256, 41);
             this.lblTo.Name = "lblTo";
             this.lblTo.Text = "تا تاریخ (yyyy-MM-dd)";
             // 
             // txtTo
             // 
-            this.txtTo.Location = new System.Drawing.Point(150, 38);
+            this.txtTo.Location = new System.Drawing.Point(12, 38);
             this.txtTo.Name = "txtTo";
             this.txtTo.Size = new System.Drawing.Size(238, 20);
             // 

@@ -24,13 +24,13 @@ namespace Call
             // lblQuickSendId
             // 
             this.lblQuickSendId.AutoSize = true;
-            this.lblQuickSendId.Location = new System.Drawing.Point(12, 15);
+            this.lblQuickSendId.Location = new System.Drawing.Point(256, 15);
             this.lblQuickSendId.Name = "lblQuickSendId";
             this.lblQuickSendId.Text = "کد ارسال سریع";
             // 
             // txtQuickSendId
             // 
-            this.txtQuickSendId.Location = new System.Drawing.Point(150, 12);
+            this.txtQuickSendId.Location = new System.Drawing.Point(12, 12);
             this.txtQuickSendId.Name = "txtQuickSendId";
             this.txtQuickSendId.Size = new System.Drawing.Size(238, 20);
             // 

@@ -94,13 +94,13 @@ namespace Call
             // lblOutput
             // 
             this.lblOutput.AutoSize = true;
-            this.lblOutput.Location = new System.Drawing.Point(12, 145);
+            this.lblOutput.Location = new System.Drawing.Point(296, 145);
             this.lblOutput.Name = "lblOutput";
             this.lblOutput.Text = "فایل خروجی";
             // 
             // txtOutput
             // 
-            this.txtOutput.Location = new System.Drawing.Point(110, 142);
+            this.txtOutput.Location = new System.Drawing.Point(12, 142);
             this.txtOutput.Name = "txtOutput";
             this.txtOutput.Size = new System.Drawing.Size(278, 20);
             // 

@@ -28,26 +28,26 @@ namespace Call
             // lblMessageId
             // 
             this.lblMessageId.AutoSize = true;
-            this.lblMessageId.Location = new System.Drawing.Point(12, 15);
+            this.lblMessageId.Location = new System.Drawing.Point(256, 15);
             this.lblMessageId.Name = "lblMessageId";
             this.lblMessageId.Text = "کد پیام";
             // 
             // txtMessageId
             // 
-            this.txtMessageId.Location = new System.Drawing.Point(150, 12);
+            this.txtMessageId.Location = new System.Drawing.Point(12, 12);
             this.txtMessageId.Name = "txtMessageId";
             this.txtMessageId.Size = new System.Drawing.Size(238, 20);
             // 
             // lblNumber
             // 
             this.lblNumber.AutoSize = true;
-            this.lblNumber.Location = new System.Drawing.Point(12, 41);
+            this.lblNumber.Location = new System.Drawing.Point(256, 41);
             this.lblNumber.Name = "lblNumber";
             this.lblNumber.Text = "شماره";
             // 
             // txtNumber
             // 
-            this.txtNumber.Location = new System.Drawing.Point(150, 38);
+            this.txtNumber.Location = new System.Drawing.Point(12, 38);
             this.txtNumber.Name = "txtNumber";
             this.txtNumber.Size = new System.Drawing.Size(238, 20);
             // 

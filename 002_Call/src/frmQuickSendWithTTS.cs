@@ -28,26 +28,26 @@ namespace Call
             // lblText
             // 
             this.lblText.AutoSize = true;
-            this.lblText.Location = new System.Drawing.Point(12, 15);
+            this.lblText.Location = new System.Drawing.Point(256, 15);
             this.lblText.Name = "lblText";
             this.lblText.Text = "متن";
             // 
             // txtText
             // 
-            this.txtText.Location = new System.Drawing.Point(150, 12);
+            this.txtText.Location = new System.Drawing.Point(12, 12);
             this.txtText.Name = "txtText";
             this.txtText.Size = new System.Drawing.Size(238, 20);
             // 
             // lblNumber
             // 
             this.lblNumber.AutoSize = true;
-            this.lblNumber.Location = new System.Drawing.Point(12, 41);
+            this.lblNumber.Location = new System.Drawing.Point(256, 41);
             this.lblNumber.Name = "lblNumber";
             this.lblNumber.Text = "شماره";
             // 
             // txtNumber
             // 
-            this.txtNumber.Location = new System.Drawing.Point(150, 38);
+            this.txtNumber.Location = new System.Drawing.Point(12, 38);
             this.txtNumber.Name = "txtNumber";
             this.txtNumber.Size = new System.Drawing.Size(238, 20);
             // 

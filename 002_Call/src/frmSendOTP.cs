@@ -28,26 +28,26 @@ namespace Call
             // lblNumber
             // 
             this.lblNumber.AutoSize = true;
-            this.lblNumber.Location = new System.Drawing.Point(12, 15);
+            this.lblNumber.Location = new System.Drawing.Point(256, 15);
             this.lblNumber.Name = "lblNumber";
             this.lblNumber.Text = "شماره";
             // 
             // txtNumber
             // 
-            this.txtNumber.Location = new System.Drawing.Point(150, 12);
+            this.txtNumber.Location = new System.Drawing.Point(12, 12);
             this.txtNumber.Name = "txtNumber";
             this.txtNumber.Size = new System.Drawing.Size(238, 20);
             // 
             // lblCode
             // 
             this.lblCode.AutoSize = true;
-            this.lblCode.Location = new System.Drawing.Point(12, 41);
+            this.lblCode.Location = new System.Drawing.Point(256, 41);
             this.lblCode.Name = "lblCode";
             this.lblCode.Text = "رمز یکبار مصرف";
             // 
             // txtCode
             // 
-            this.txtCode.Location = new System.Drawing.Point(150, 38);
+            this.txtCode.Location = new System.Drawing.Point(12, 38);
             this.txtCode.Name = "txtCode";
             this.txtCode.Size = new System.Drawing.Size(238, 20);
             // 

@@ -25,7 +25,7 @@ namespace Call
         {
             using (var dialog = new System.Windows.Forms.OpenFileDialog())
             {
-                dialog.Filter = "Audio | صوت (*.wav;*.mp3)|*.wav;*.mp3";
+                dialog.Filter = "Audio (*.wav;*.mp3)|*.wav;*.mp3";
                 if (dialog.ShowDialog() == DialogResult.OK) txtFile.Text = dialog.FileName;
             }
         }
@@ -42,32 +42,32 @@ namespace Call
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Location = new System.Drawing.Point(12, 15);
+            this.lblTitle.Location = new System.Drawing.Point(256, 15);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "عنوان";
             // 
             // txtTitle
             // 
-            this.txtTitle.Location = new System.Drawing.Point(150, 12);
+            this.txtTitle.Location = new System.Drawing.Point(12, 12);
             this.txtTitle.Name = "txtTitle";
             this.txtTitle.Size = new System.Drawing.Size(238, 20);
             // 
             // lblFile
             // 
             this.lblFile.AutoSize = true;
-            this.lblFile.Location = new System.Drawing.Point(12, 41);
+            this.lblFile.Location = new System.Drawing.Point(256, 41);
             this.lblFile.Name = "lblFile";
             this.lblFile.Text = "فایل صوتی";
             // 
             // txtFile
             // 
-            this.txtFile.Location = new System.Drawing.Point(150, 38);
+            this.txtFile.Location = new System.Drawing.Point(12, 38);
             this.txtFile.Name = "txtFile";
             this.txtFile.Size = new System.Drawing.Size(200, 20);
             // 
             // btnBrowse
             // 
-            this.btnBrowse.Location = new System.Drawing.Point(354, 37);
+            this.btnBrowse.Location = new System.Drawing.Point(216, 37);
             this.btnBrowse.Name = "btnBrowse";
             this.btnBrowse.Size = new System.Drawing.Size(34, 22);
             this.btnBrowse.Text = "...";
