@@ -109,7 +109,7 @@ namespace Call.Stubs
         public bool DeleteMessage(string userName, string password, long messageId)
         {
             var user = Login(userName, password);
-            return messages.ContainsKey(messageId) && owners[messageId] == user && messages.Remove(messageId);
+            return messages.ContainsKey(messageId) && owners[messageId] == user && messages.Remove(messageId) && contents.Remove(messageId);
         }
 
         public VoiceMessage[] GetMessages(string userName, string password)

@@ -14,6 +14,7 @@ namespace Call
     {
         public VoiceService()
         {
+            // The exe's own config: under a test host Mono's System.Web config hook leaves AppSettings empty.
             this.Url = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["ServiceUrl"].Value;
         }
 
