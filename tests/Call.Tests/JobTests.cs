@@ -173,12 +173,12 @@ namespace Call.Tests
         }
 
         [Theory]
-        [InlineData("btnQuickSendWithTTS", "txtText", "Number: 02155556666")]
-        [InlineData("btnSendOTP", "txtCode", "Number: 02155556666")]
-        public void Spoken_sends_are_queued(string button, string textBox, string number)
+        [InlineData("btnQuickSendWithTTS", "txtText")]
+        [InlineData("btnSendOTP", "txtCode")]
+        public void Spoken_sends_are_queued(string button, string textBox)
         {
             var id = Run(button, textBox, "4821", "txtNumber", "02155556666");
-            Assert.Contains(number + NL + "Status: Queued" + NL + "Cost: 80", Run("btnGetQuickSend", "txtQuickSendId", id));
+            Assert.Contains("Number: 02155556666" + NL + "Status: Queued" + NL + "Cost: 80", Run("btnGetQuickSend", "txtQuickSendId", id));
         }
 
         [Theory]
