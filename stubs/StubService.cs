@@ -58,10 +58,16 @@ namespace Call.Stubs
             return lastId;
         }
 
-        T Find<T>(Dictionary<long, T> records, long id, string user)
+        T Owned<T>(Dictionary<long, T> records, long id, string user) where T : class
         {
             T record;
-            if (!records.TryGetValue(id, out record) || owners[id] != user) throw new KeyNotFoundException("No " + typeof(T).Name + " with id " + id);
+            return records.TryGetValue(id, out record) && owners[id] == user ? record : null;
+        }
+
+        T Find<T>(Dictionary<long, T> records, long id, string user) where T : class
+        {
+            var record = Owned(records, id, user);
+            if (record == null) throw new KeyNotFoundException("No " + typeof(T).Name + " with id " + id);
             return record;
         }
 
@@ -109,7 +115,7 @@ namespace Call.Stubs
         public bool DeleteMessage(string userName, string password, long messageId)
         {
             var user = Login(userName, password);
-            return messages.ContainsKey(messageId) && owners[messageId] == user && messages.Remove(messageId) && contents.Remove(messageId);
+            return Owned(messages, messageId, user) != null && messages.Remove(messageId) && contents.Remove(messageId);
         }
 
         public VoiceMessage[] GetMessages(string userName, string password)
@@ -142,8 +148,8 @@ namespace Call.Stubs
         public bool StartCampaign(string userName, string password, long campaignId)
         {
             var user = Login(userName, password);
-            Campaign campaign;
-            if (!campaigns.TryGetValue(campaignId, out campaign) || owners[campaignId] != user || campaign.Status == "Started") return false;
+            var campaign = Owned(campaigns, campaignId, user);
+            if (campaign == null || campaign.Status == "Started") return false;
             var list = campaignNumbers.Values.Where(n => n.CampaignId == campaignId).ToList();
             var waiting = list.Where(n => n.Status == "Waiting").ToList();
             Pay(user, waiting.Sum(n => TariffOf(n.Number).Price));
@@ -156,8 +162,8 @@ namespace Call.Stubs
         public bool StopCampaign(string userName, string password, long campaignId)
         {
             var user = Login(userName, password);
-            Campaign campaign;
-            if (!campaigns.TryGetValue(campaignId, out campaign) || owners[campaignId] != user || campaign.Status != "Started") return false;
+            var campaign = Owned(campaigns, campaignId, user);
+            if (campaign == null || campaign.Status != "Started") return false;
             foreach (var number in campaignNumbers.Values.Where(n => n.CampaignId == campaignId && n.Status == "Queued")) number.Status = "Stopped";
             campaign.Status = "Stopped";
             return true;
