@@ -58,96 +58,114 @@ namespace Call
 			// The credentials are read from the text boxes at click time, so each dialog gets
 			// whatever is typed when it opens; nothing is checked here, and empty text is passed
 			// on unchanged.
-			new frmUploadMessage(txtUsername.Text,txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmUploadMessage(txtUsername.Text,txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnDeleteMessage_Click(object sender, EventArgs e)
 		{
-			new frmDeleteMessage(txtUsername.Text,txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmDeleteMessage(txtUsername.Text,txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetMessages_Click(object sender, EventArgs e)
 		{
-			new frmGetMessages(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetMessages(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignsByDate_Click(object sender, EventArgs e)
 		{
-			new frmGetCampaignsByDate(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignsByDate(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignById_Click(object sender, EventArgs e)
 		{
-			new frmGetCampaignById(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignById(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignNumbersByCampaignId_Click(object sender, EventArgs e)
 		{
 			// Wired to the button named btnGetCampaignNumbers; the handler name differs from the
 			// field name, so a rename must update the Click wiring in InitializeComponent.
-			new frmGetCampaignNumbersByCampaignId(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignNumbersByCampaignId(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignNumberById_Click(object sender, EventArgs e)
 		{
-			new frmGetCampaignNumberById(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignNumberById(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnQuickSend_Click(object sender, EventArgs e)
 		{
-			new frmQuickSend(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmQuickSend(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetQuickSend_Click(object sender, EventArgs e)
 		{
-			new frmGetQuickSend(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetQuickSend(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetTotalCostByDate_Click(object sender, EventArgs e)
 		{
-			new frmGetTotalCostByDate(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetTotalCostByDate(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetAccountInfo_Click(object sender, EventArgs e)
 		{
-			new frmGetAccountInfo(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetAccountInfo(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetExpirationDate_Click(object sender, EventArgs e)
 		{
-			new frmGetExpirationDate(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetExpirationDate(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCredit_Click(object sender, EventArgs e)
 		{
-			new frmGetCredit(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCredit(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetPrices_Click(object sender, EventArgs e)
 		{
-			new frmGetPrices(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetPrices(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnCreateCampaign_Click(object sender, EventArgs e)
 		{
 			// Wired to button1, and btnStopCampaign_Click to button2; no fields named after these
 			// handlers exist.
-			new frmCreateCampaign(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmCreateCampaign(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnStopCampaign_Click(object sender, EventArgs e)
 		{
-			new frmStopCampaign(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmStopCampaign(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignNumberByIds_Click(object sender, EventArgs e)
 		{
-			new frmGetCampaignNumberByIds(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignNumberByIds(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		private void btnGetCampaignNumbersDataByIds_Click(object sender, EventArgs e)
 		{
-			new frmGetCampaignNumbersDataByIds(txtUsername.Text, txtPassword.Text).ShowDialog();
+			using (Form dialog = new frmGetCampaignNumbersDataByIds(txtUsername.Text, txtPassword.Text))
+				dialog.ShowDialog();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -38,140 +38,140 @@ namespace Call
 
         private void btnUploadMessage_Click(object sender, EventArgs e)
         {
-            frmUploadMessage frmUploadMessage1 = new frmUploadMessage(txtUsername.Text, txtPassword.Text);
-            frmUploadMessage1.ShowDialog();
+            using (frmUploadMessage frmUploadMessage1 = new frmUploadMessage(txtUsername.Text, txtPassword.Text))
+                frmUploadMessage1.ShowDialog();
         }
 
         private void btnDeleteMessage_Click(object sender, EventArgs e)
         {
-            frmDeleteMessage frmDeleteMessage1 = new frmDeleteMessage(txtUsername.Text, txtPassword.Text);
-            frmDeleteMessage1.ShowDialog();
+            using (frmDeleteMessage frmDeleteMessage1 = new frmDeleteMessage(txtUsername.Text, txtPassword.Text))
+                frmDeleteMessage1.ShowDialog();
         }
 
         private void btnGetMessages_Click(object sender, EventArgs e)
         {
-            frmGetMessages frmGetMessages1 = new frmGetMessages(txtUsername.Text, txtPassword.Text);
-            frmGetMessages1.ShowDialog();
+            using (frmGetMessages frmGetMessages1 = new frmGetMessages(txtUsername.Text, txtPassword.Text))
+                frmGetMessages1.ShowDialog();
         }
 
         private void btnGetCampaignsByDate_Click(object sender, EventArgs e)
         {
-            frmGetCampaignsByDate frmGetCampaignsByDate1 = new frmGetCampaignsByDate(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignsByDate1.ShowDialog();
+            using (frmGetCampaignsByDate frmGetCampaignsByDate1 = new frmGetCampaignsByDate(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignsByDate1.ShowDialog();
         }
 
         private void btnGetCampaignById_Click(object sender, EventArgs e)
         {
-            frmGetCampaignById frmGetCampaignById1 = new frmGetCampaignById(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignById1.ShowDialog();
+            using (frmGetCampaignById frmGetCampaignById1 = new frmGetCampaignById(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignById1.ShowDialog();
         }
 
         private void btnGetCampaignNumbersByCampaignId_Click(object sender, EventArgs e)
         {
-            frmGetCampaignNumbersByCampaignId frmGetCampaignNumbersByCampaignId1 = new frmGetCampaignNumbersByCampaignId(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignNumbersByCampaignId1.ShowDialog();
+            using (frmGetCampaignNumbersByCampaignId frmGetCampaignNumbersByCampaignId1 = new frmGetCampaignNumbersByCampaignId(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignNumbersByCampaignId1.ShowDialog();
         }
 
         private void btnGetCampaignNumberById_Click(object sender, EventArgs e)
         {
-            frmGetCampaignNumberById frmGetCampaignNumberById1 = new frmGetCampaignNumberById(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignNumberById1.ShowDialog();
+            using (frmGetCampaignNumberById frmGetCampaignNumberById1 = new frmGetCampaignNumberById(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignNumberById1.ShowDialog();
         }
 
         private void btnQuickSend_Click(object sender, EventArgs e)
         {
-            frmQuickSend frmQuickSend1 = new frmQuickSend(txtUsername.Text, txtPassword.Text);
-            frmQuickSend1.ShowDialog();
+            using (frmQuickSend frmQuickSend1 = new frmQuickSend(txtUsername.Text, txtPassword.Text))
+                frmQuickSend1.ShowDialog();
         }
 
         private void btnGetQuickSend_Click(object sender, EventArgs e)
         {
-            frmGetQuickSend frmGetQuickSend1 = new frmGetQuickSend(txtUsername.Text, txtPassword.Text);
-            frmGetQuickSend1.ShowDialog();
+            using (frmGetQuickSend frmGetQuickSend1 = new frmGetQuickSend(txtUsername.Text, txtPassword.Text))
+                frmGetQuickSend1.ShowDialog();
         }
 
         private void btnGetTotalCostByDate_Click(object sender, EventArgs e)
         {
-            frmGetTotalCostByDate frmGetTotalCostByDate1 = new frmGetTotalCostByDate(txtUsername.Text, txtPassword.Text);
-            frmGetTotalCostByDate1.ShowDialog();
+            using (frmGetTotalCostByDate frmGetTotalCostByDate1 = new frmGetTotalCostByDate(txtUsername.Text, txtPassword.Text))
+                frmGetTotalCostByDate1.ShowDialog();
         }
 
         private void btnGetAccountInfo_Click(object sender, EventArgs e)
         {
-            frmGetAccountInfo frmGetAccountInfo1 = new frmGetAccountInfo(txtUsername.Text, txtPassword.Text);
-            frmGetAccountInfo1.ShowDialog();
+            using (frmGetAccountInfo frmGetAccountInfo1 = new frmGetAccountInfo(txtUsername.Text, txtPassword.Text))
+                frmGetAccountInfo1.ShowDialog();
         }
 
         private void btnGetExpirationDate_Click(object sender, EventArgs e)
         {
-            frmGetExpirationDate frmGetExpirationDate1 = new frmGetExpirationDate(txtUsername.Text, txtPassword.Text);
-            frmGetExpirationDate1.ShowDialog();
+            using (frmGetExpirationDate frmGetExpirationDate1 = new frmGetExpirationDate(txtUsername.Text, txtPassword.Text))
+                frmGetExpirationDate1.ShowDialog();
         }
 
         private void btnGetCredit_Click(object sender, EventArgs e)
         {
-            frmGetCredit frmGetCredit1 = new frmGetCredit(txtUsername.Text, txtPassword.Text);
-            frmGetCredit1.ShowDialog();
+            using (frmGetCredit frmGetCredit1 = new frmGetCredit(txtUsername.Text, txtPassword.Text))
+                frmGetCredit1.ShowDialog();
         }
 
         private void btnGetPrices_Click(object sender, EventArgs e)
         {
-            frmGetPrices frmGetPrices1 = new frmGetPrices(txtUsername.Text, txtPassword.Text);
-            frmGetPrices1.ShowDialog();
+            using (frmGetPrices frmGetPrices1 = new frmGetPrices(txtUsername.Text, txtPassword.Text))
+                frmGetPrices1.ShowDialog();
         }
 
         private void btnCreateCampaign_Click(object sender, EventArgs e)
         {
-            frmCreateCampaign frmCreateCampaign1 = new frmCreateCampaign(txtUsername.Text, txtPassword.Text);
-            frmCreateCampaign1.ShowDialog();
+            using (frmCreateCampaign frmCreateCampaign1 = new frmCreateCampaign(txtUsername.Text, txtPassword.Text))
+                frmCreateCampaign1.ShowDialog();
         }
 
         private void btnStopCampaign_Click(object sender, EventArgs e)
         {
-            frmStopCampaign frmStopCampaign1 = new frmStopCampaign(txtUsername.Text, txtPassword.Text);
-            frmStopCampaign1.ShowDialog();
+            using (frmStopCampaign frmStopCampaign1 = new frmStopCampaign(txtUsername.Text, txtPassword.Text))
+                frmStopCampaign1.ShowDialog();
         }
 
         private void btnGetCampaignNumberByIds_Click(object sender, EventArgs e)
         {
-            frmGetCampaignNumberByIds frmGetCampaignNumberByIds1 = new frmGetCampaignNumberByIds(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignNumberByIds1.ShowDialog();
+            using (frmGetCampaignNumberByIds frmGetCampaignNumberByIds1 = new frmGetCampaignNumberByIds(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignNumberByIds1.ShowDialog();
         }
 
         private void btnGetCampaignNumbersDataByIds_Click(object sender, EventArgs e)
         {
-            frmGetCampaignNumbersDataByIds frmGetCampaignNumbersDataByIds1 = new frmGetCampaignNumbersDataByIds(txtUsername.Text, txtPassword.Text);
-            frmGetCampaignNumbersDataByIds1.ShowDialog();
+            using (frmGetCampaignNumbersDataByIds frmGetCampaignNumbersDataByIds1 = new frmGetCampaignNumbersDataByIds(txtUsername.Text, txtPassword.Text))
+                frmGetCampaignNumbersDataByIds1.ShowDialog();
         }
 
         private void btnStartCampaign_Click(object sender, EventArgs e)
         {
-            frmStartCampaign frmStartCampaign1 = new frmStartCampaign(txtUsername.Text, txtPassword.Text);
-            frmStartCampaign1.ShowDialog();
+            using (frmStartCampaign frmStartCampaign1 = new frmStartCampaign(txtUsername.Text, txtPassword.Text))
+                frmStartCampaign1.ShowDialog();
         }
 
         private void btnMergeAudioFiles_Click(object sender, EventArgs e)
         {
-            frmMergeAudioFiles frmMergeAudioFiles1 = new frmMergeAudioFiles();
-            frmMergeAudioFiles1.ShowDialog();
+            using (frmMergeAudioFiles frmMergeAudioFiles1 = new frmMergeAudioFiles())
+                frmMergeAudioFiles1.ShowDialog();
         }
 
         private void btnGenerateTTS_Click(object sender, EventArgs e)
         {
-            frmGenerateTTS frmGenerateTTS1 = new frmGenerateTTS(txtUsername.Text, txtPassword.Text);
-            frmGenerateTTS1.ShowDialog();
+            using (frmGenerateTTS frmGenerateTTS1 = new frmGenerateTTS(txtUsername.Text, txtPassword.Text))
+                frmGenerateTTS1.ShowDialog();
         }
 
         private void btnQuickSendWithTTS_Click(object sender, EventArgs e)
         {
-            frmQuickSendWithTTS frmQuickSendWithTTS1 = new frmQuickSendWithTTS(txtUsername.Text, txtPassword.Text);
-            frmQuickSendWithTTS1.ShowDialog();
+            using (frmQuickSendWithTTS frmQuickSendWithTTS1 = new frmQuickSendWithTTS(txtUsername.Text, txtPassword.Text))
+                frmQuickSendWithTTS1.ShowDialog();
         }
 
         private void btnSendOTP_Click(object sender, EventArgs e)
         {
-            frmSendOTP frmSendOTP1 = new frmSendOTP(txtUsername.Text, txtPassword.Text);
-            frmSendOTP1.ShowDialog();
+            using (frmSendOTP frmSendOTP1 = new frmSendOTP(txtUsername.Text, txtPassword.Text))
+                frmSendOTP1.ShowDialog();
         }
 
         #endregion
