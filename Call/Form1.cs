@@ -25,8 +25,8 @@ namespace Call
 		private Button btnGetPrices;
 		private Button btnGetExpirationDate;
 		private Panel panel1;
-		private Button button2;
-		private Button button1;
+		private Button btnStopCampaign;
+		private Button btnCreateCampaign;
 		private Label label2;
 		private Label label1;
 		private TextBox txtUsername;
@@ -144,8 +144,6 @@ namespace Call
 
 		private void btnCreateCampaign_Click(object sender, EventArgs e)
 		{
-			// Wired to button1, and btnStopCampaign_Click to button2; no fields named after these
-			// handlers exist.
 			using (Form dialog = new frmCreateCampaign(txtUsername.Text, txtPassword.Text))
 				dialog.ShowDialog();
 		}
@@ -205,8 +203,8 @@ namespace Call
 			this.label1 = new System.Windows.Forms.Label();
 			this.txtUsername = new System.Windows.Forms.TextBox();
 			this.txtPassword = new System.Windows.Forms.TextBox();
-			this.button2 = new System.Windows.Forms.Button();
-			this.button1 = new System.Windows.Forms.Button();
+			this.btnStopCampaign = new System.Windows.Forms.Button();
+			this.btnCreateCampaign = new System.Windows.Forms.Button();
 			this.panel1.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -359,8 +357,8 @@ namespace Call
 			this.panel1.Controls.Add(this.label1);
 			this.panel1.Controls.Add(this.txtUsername);
 			this.panel1.Controls.Add(this.txtPassword);
-			this.panel1.Controls.Add(this.button2);
-			this.panel1.Controls.Add(this.button1);
+			this.panel1.Controls.Add(this.btnStopCampaign);
+			this.panel1.Controls.Add(this.btnCreateCampaign);
 			this.panel1.Controls.Add(this.btnUploadMessage);
 			this.panel1.Controls.Add(this.btnDeleteMessage);
 			this.panel1.Controls.Add(this.btnGetCampaignsByDate);
@@ -436,25 +434,25 @@ namespace Call
 			this.txtPassword.TabIndex = 20;
 			this.txtPassword.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// button2
+			// btnStopCampaign
 			// 
-			this.button2.Location = new System.Drawing.Point(11, 549);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(381, 23);
-			this.button2.TabIndex = 19;
-			this.button2.Text = "StopCampaign | توقف لیست ارسال";
-			this.button2.UseVisualStyleBackColor = true;
-			this.button2.Click += new System.EventHandler(this.btnStopCampaign_Click);
+			this.btnStopCampaign.Location = new System.Drawing.Point(11, 549);
+			this.btnStopCampaign.Name = "btnStopCampaign";
+			this.btnStopCampaign.Size = new System.Drawing.Size(381, 23);
+			this.btnStopCampaign.TabIndex = 19;
+			this.btnStopCampaign.Text = "StopCampaign | توقف لیست ارسال";
+			this.btnStopCampaign.UseVisualStyleBackColor = true;
+			this.btnStopCampaign.Click += new System.EventHandler(this.btnStopCampaign_Click);
 			// 
-			// button1
+			// btnCreateCampaign
 			// 
-			this.button1.Location = new System.Drawing.Point(11, 520);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(381, 23);
-			this.button1.TabIndex = 18;
-			this.button1.Text = "CreateCampaign | ایجاد لیست ارسال";
-			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.btnCreateCampaign_Click);
+			this.btnCreateCampaign.Location = new System.Drawing.Point(11, 520);
+			this.btnCreateCampaign.Name = "btnCreateCampaign";
+			this.btnCreateCampaign.Size = new System.Drawing.Size(381, 23);
+			this.btnCreateCampaign.TabIndex = 18;
+			this.btnCreateCampaign.Text = "CreateCampaign | ایجاد لیست ارسال";
+			this.btnCreateCampaign.UseVisualStyleBackColor = true;
+			this.btnCreateCampaign.Click += new System.EventHandler(this.btnCreateCampaign_Click);
 			// 
 			// Form1
 			// 
